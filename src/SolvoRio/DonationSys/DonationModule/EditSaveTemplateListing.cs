@@ -1,0 +1,7 @@
+namespace SolvoRio.DonationSys.DonationModule
+{
+    public class EditSaveTemplateListing : SyteTro.RibbonScreen
+    {
+        public EditSaveTemplateListing() : base("Donation Template", "EDITSAVETEMPLATE") { }
+    }
+}

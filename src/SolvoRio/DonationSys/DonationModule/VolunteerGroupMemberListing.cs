@@ -1,0 +1,7 @@
+namespace SolvoRio.DonationSys.DonationModule
+{
+    public class VolunteerGroupMemberListing : SyteTro.RibbonScreen
+    {
+        public VolunteerGroupMemberListing() : base("Web Filtering Group", "VOLUNTEERGROUP") { }
+    }
+}

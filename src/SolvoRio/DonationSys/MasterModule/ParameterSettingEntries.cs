@@ -1,0 +1,7 @@
+namespace SolvoRio.DonationSys.MasterModule
+{
+    public class ParameterSettingEntries : SyteTro.RibbonScreen
+    {
+        public ParameterSettingEntries() : base("Parameter Setting", null) { }
+    }
+}

@@ -1,0 +1,7 @@
+namespace SolvoRio.DonationSys.WebManagement
+{
+    public class DonationInfoList : SyteTro.RibbonScreen
+    {
+        public DonationInfoList() : base("Donation Transaction Listing", "DONINFOLIST") { }
+    }
+}

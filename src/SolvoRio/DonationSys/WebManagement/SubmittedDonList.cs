@@ -1,0 +1,7 @@
+namespace SolvoRio.DonationSys.WebManagement
+{
+    public class SubmittedDonList : SyteTro.RibbonScreen
+    {
+        public SubmittedDonList() : base("Submitted Donation", "SUBMITTEDDONLIST") { }
+    }
+}

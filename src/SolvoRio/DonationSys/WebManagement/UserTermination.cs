@@ -1,0 +1,7 @@
+namespace SolvoRio.DonationSys.WebManagement
+{
+    public class UserTermination : SyteTro.RibbonScreen
+    {
+        public UserTermination() : base("Member Terminate", null) { }
+    }
+}

@@ -1,0 +1,7 @@
+namespace SolvoRio.DonationSys.WebManagement
+{
+    public class WebMemberList : SyteTro.RibbonScreen
+    {
+        public WebMemberList() : base("Web Member Registration", "WEBMEMBERLIST") { }
+    }
+}
