@@ -9,7 +9,9 @@ namespace RAUpdate_MainShell
     {
         static void Main(string[] args)
         {
-            string log = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "RAUpdate_MainShell.log");
+            // Started by a Windows path under Mono, its own path may still hold a backslash.
+            string self = typeof(Program).Assembly.Location.Replace('\\', Path.DirectorySeparatorChar);
+            string log = Path.Combine(Path.GetDirectoryName(self), "RAUpdate_MainShell.log");
             File.AppendAllText(log, string.Join(" ", args) + Environment.NewLine);
         }
     }
