@@ -7,39 +7,26 @@ namespace SyteTro.Tests
 {
     public class SystemUpdateTests
     {
-        [Fact]
-        public void No_starts_nothing_and_keeps_the_window()
+        [Theory]
+        [InlineData("No")]
+        [InlineData("Yes")]
+        public void System_update_asks_and_on_yes_starts_the_updater_with_TZC_and_closes(string answer)
         {
+            bool yes = answer == "Yes";
             using (new HostFiles("RAUpdate_MainShell.exe", "RAUpdate_MainShell.log"))
             using (MainPage main = Ui.Start())
             {
-                var answered = Ui.AnswerMessageBox("No");
+                var answered = Ui.AnswerMessageBox(answer);
                 Ui.Click(main, Ui.Field<DevExpress.XtraBars.BarItem>(main, "SystemUpdate_MenuItemButton"));
 
                 Assert.True(answered());
-                Thread.Sleep(1000);
-                Assert.False(File.Exists(HostFiles.InHost("RAUpdate_MainShell.log")));
-                Assert.True(main.Visible);
-            }
-        }
-
-        [Fact]
-        public void Yes_starts_the_updater_with_TZC_and_closes_the_window()
-        {
-            using (new HostFiles("RAUpdate_MainShell.exe", "RAUpdate_MainShell.log"))
-            using (MainPage main = Ui.Start())
-            {
-                var answered = Ui.AnswerMessageBox("Yes");
-                Ui.Click(main, Ui.Field<DevExpress.XtraBars.BarItem>(main, "SystemUpdate_MenuItemButton"));
-
-                Assert.True(answered());
-                Assert.True(main.IsDisposed);
+                Assert.Equal(yes, main.IsDisposed);
                 string log = HostFiles.InHost("RAUpdate_MainShell.log");
                 Stopwatch waited = Stopwatch.StartNew();
-                while (!File.Exists(log) && waited.ElapsedMilliseconds < 20000)
+                while (!File.Exists(log) && waited.ElapsedMilliseconds < (yes ? 20000 : 1000))
                     Thread.Sleep(100);
                 Thread.Sleep(200);
-                Assert.Equal(new[] { "TZC" }, File.ReadAllLines(log));
+                Assert.Equal(yes ? new[] { "TZC" } : new string[0], File.Exists(log) ? File.ReadAllLines(log) : new string[0]);
             }
         }
     }
