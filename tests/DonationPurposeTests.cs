@@ -1,4 +1,3 @@
-using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -31,7 +30,7 @@ namespace SyteTro.Tests
             entity.TableID_Key = key;
             bool loaded = false;
             using (FormStd2Column form = new FormStd2Column(ref loaded, entity))
-                return ((DataTable)Grid(form).DataSource).Rows.Cast<DataRow>().Select(r => (string)r["Code"]).ToArray();
+                return Grid(form).Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => (string)r.Cells["Code"].Value).ToArray();
         }
 
         [Fact]
@@ -68,15 +67,15 @@ namespace SyteTro.Tests
                 {
                     Assert.True(loaded);
                     form.Show();
-                    ((DataTable)Grid(form).DataSource).Rows.Add("X1", "Another table's row");
+                    Grid(form).Rows.Add("X1", "Another table's row");
                     Save(form);
                 }
 
                 Form purpose = OpenDonationPurpose(main);
-                DataTable rows = (DataTable)Grid(purpose).DataSource;
-                Assert.Empty(rows.Rows);
-                rows.Rows.Add("BLD", "Building fund");
-                rows.Rows.Add("EDU", "Education");
+                DataGridViewRowCollection rows = Grid(purpose).Rows;
+                Assert.True(Assert.Single(rows.Cast<DataGridViewRow>()).IsNewRow);
+                rows.Add("BLD", "Building fund");
+                rows.Add("EDU", "Education");
                 Save(purpose);
 
                 Assert.Equal(new[] { "BLD", "EDU" }, CodesOf("DP"));
@@ -91,19 +90,19 @@ namespace SyteTro.Tests
             using (MainPage main = Ui.Start())
             {
                 Form purpose = OpenDonationPurpose(main);
-                DataTable rows = (DataTable)Grid(purpose).DataSource;
-                rows.Rows.Add("BLD", "Building fund");
+                DataGridViewRowCollection rows = Grid(purpose).Rows;
+                rows.Add("BLD", "Building fund");
                 Save(purpose);
                 byte[] saved = File.ReadAllBytes(HostFiles.InHost("FormTableID.xml"));
 
                 foreach (string code in new[] { "", "BLD" })
                 {
-                    DataRow row = rows.Rows.Add(code, "Refused");
+                    int row = rows.Add(code, "Refused");
                     var answered = Ui.AnswerMessageBox("OK");
                     Save(purpose);
                     Assert.True(answered());
                     Assert.Equal(saved, File.ReadAllBytes(HostFiles.InHost("FormTableID.xml")));
-                    rows.Rows.Remove(row);
+                    rows.RemoveAt(row);
                 }
             }
         }

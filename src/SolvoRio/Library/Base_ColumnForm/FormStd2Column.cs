@@ -13,8 +13,7 @@ namespace SolvoRio.Library.Base_ColumnForm
     public class FormStd2Column : Form
     {
         private readonly SetFormValue_Property.Entity_FieldName entity;
-        private readonly DataTable rows = new DataTable();
-        private readonly DataGridView grid = new DataGridView { Dock = DockStyle.Fill, AutoGenerateColumns = false };
+        private readonly DataGridView grid = new DataGridView { Dock = DockStyle.Fill };
 
         public FormStd2Column(ref bool lTrue, SetFormValue_Property.Entity_FieldName entity)
         {
@@ -22,11 +21,8 @@ namespace SolvoRio.Library.Base_ColumnForm
             string codeLabel = string.IsNullOrEmpty(entity.Code_ScreenLabel) ? "Code" : entity.Code_ScreenLabel;
             grid.Columns.Add(CreateColumn("Code", codeLabel, entity.Code_ColumnSize, entity.Code_InputSize));
             grid.Columns.Add(CreateColumn("Description", "Description", entity.Description_ColumnSize, entity.Description_InputSize));
-            rows.Columns.Add("Code");
-            rows.Columns.Add("Description");
             foreach (DataRow row in KeyRows(ReadTable()))
-                rows.Rows.Add(row["Code"], row["Description"]);
-            grid.DataSource = rows;
+                grid.Rows.Add(row["Code"], row["Description"]);
 
             Button save = new Button { Text = "Save", Dock = DockStyle.Bottom };
             save.Click += Save_Click;
@@ -41,7 +37,6 @@ namespace SolvoRio.Library.Base_ColumnForm
             return new DataGridViewTextBoxColumn
             {
                 Name = name,
-                DataPropertyName = name,
                 HeaderText = header,
                 Width = TextRenderer.MeasureText(new string('0', columnSize), grid.Font).Width,
                 MaxInputLength = inputSize
@@ -75,11 +70,11 @@ namespace SolvoRio.Library.Base_ColumnForm
                 table.Rows.Remove(row);
             try
             {
-                foreach (DataRow row in rows.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
+                foreach (DataGridViewRow row in grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow))
                 {
-                    if (string.IsNullOrWhiteSpace(row["Code"] as string))
+                    if (string.IsNullOrWhiteSpace(row.Cells["Code"].Value as string))
                         throw new NoNullAllowedException("Every row needs a code.");
-                    table.Rows.Add(entity.TableID_Key, row["Code"], row["Description"]);
+                    table.Rows.Add(entity.TableID_Key, row.Cells["Code"].Value, row.Cells["Description"].Value);
                 }
             }
             catch (DataException ex)
