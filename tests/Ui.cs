@@ -4,7 +4,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
-using SyteTro;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]

@@ -26,7 +26,6 @@ namespace DevExpress.XtraTabbedMdi
             MdiParent.Controls.SetChildIndex(tabs, 0);
             MdiClient client = MdiParent.Controls.OfType<MdiClient>().First();
             client.BringToFront();
-            client.ControlAdded += delegate { Sync(); };
             client.ControlRemoved += delegate { Sync(); };
             MdiParent.MdiChildActivate += delegate { Sync(); };
             tabs.SelectedIndexChanged += delegate
