@@ -579,7 +579,7 @@ namespace SyteTro
             this.EditSaveTemplate_MenuItem.Id = 59;
             this.EditSaveTemplate_MenuItem.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("EditSaveTemplate_MenuItem.LargeGlyph")));
             this.EditSaveTemplate_MenuItem.Name = "EditSaveTemplate_MenuItem";
-            this.EditSaveTemplate_MenuItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem10_ItemClick);
+            this.EditSaveTemplate_MenuItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.EditSaveTemplate_MenuItem_ItemClick);
             // 
             // AmendReceipt_MenuItem
             // 
@@ -588,7 +588,7 @@ namespace SyteTro
             this.AmendReceipt_MenuItem.Id = 60;
             this.AmendReceipt_MenuItem.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("AmendReceipt_MenuItem.LargeGlyph")));
             this.AmendReceipt_MenuItem.Name = "AmendReceipt_MenuItem";
-            this.AmendReceipt_MenuItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem10_ItemClick_1);
+            this.AmendReceipt_MenuItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.AmendReceipt_MenuItem_ItemClick);
             // 
             // AmountGreater_MenuItem
             // 
@@ -685,7 +685,7 @@ namespace SyteTro
             this.BookCollection_MenuItem.Caption = "Book Collection Summary";
             this.BookCollection_MenuItem.Id = 72;
             this.BookCollection_MenuItem.Name = "BookCollection_MenuItem";
-            this.BookCollection_MenuItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.BookCollection_MenuItem_ItemCilck);
+            this.BookCollection_MenuItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.BookCollection_MenuItem_ItemClick);
             // 
             // DailyProductivity_MenuItem
             // 

@@ -700,13 +700,13 @@ namespace SyteTro
             this.OpenSingleForm(ref TransferData);
         }
 
-        private void barButtonItem10_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void EditSaveTemplate_MenuItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             Form templatelisting = new SolvoRio.DonationSys.DonationModule.EditSaveTemplateListing();
             this.OpenSingleForm(ref templatelisting);
         }
 
-        private void barButtonItem10_ItemClick_1(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void AmendReceipt_MenuItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             Form amendreceiptlisting = new SolvoRio.DonationSys.Reporting_Receipts.Forms.AmendReceiptListing();
             this.OpenSingleForm(ref amendreceiptlisting);
@@ -779,7 +779,7 @@ namespace SyteTro
             this.OpenSingleForm(ref bookAging);
         }
 
-        private void BookCollection_MenuItem_ItemCilck(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void BookCollection_MenuItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             Form bookcol = new SolvoRio.DonationSys.Reporting_Productivity.Forms.BookCollectionSummary();
             this.OpenSingleForm(ref bookcol);
