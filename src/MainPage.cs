@@ -601,79 +601,75 @@ namespace SyteTro
         /// </summary>
         private void ClearHighLight()
         {
-            // One shared false value keeps the long list uniform. It is never changed inside the
-            // method.
-            bool lTrue = false;
-
             //Tab 1 : Member Module
-            MemberRegister_MenuItem.Down = lTrue;
-            EditMembers_MenuItem.Down = lTrue;
-            DeleteMembers_MenuItem.Down = lTrue;
-            DonBookMaint_MenuItem.Down = lTrue;
-            CountriesEntries_MenuItem.Down = lTrue;
-            barButtonItem5.Down = lTrue;
+            MemberRegister_MenuItem.Down = false;
+            EditMembers_MenuItem.Down = false;
+            DeleteMembers_MenuItem.Down = false;
+            DonBookMaint_MenuItem.Down = false;
+            CountriesEntries_MenuItem.Down = false;
+            barButtonItem5.Down = false;
 
             //Tab 2 : Donation Module
-            DonationEntries_MenuItem.Down = lTrue;
-            barButtonItem1.Down = lTrue;
-            FundCode_MenuItem.Down = lTrue;
-            barButtonItem9.Down = lTrue;
-            barButtonItem7.Down = lTrue;
-            BatchEntries_MenuItem.Down = lTrue;
-            MemberGroup_MenuItem.Down = lTrue;
+            DonationEntries_MenuItem.Down = false;
+            barButtonItem1.Down = false;
+            FundCode_MenuItem.Down = false;
+            barButtonItem9.Down = false;
+            barButtonItem7.Down = false;
+            BatchEntries_MenuItem.Down = false;
+            MemberGroup_MenuItem.Down = false;
 
             //Tab 3 : Web Management
-            barButDonEntry.Down = lTrue;
-            barButConDon.Down = lTrue;
-            barButtonItem2.Down = lTrue;
-            barButtonItem3.Down = lTrue;
-            barButtonItem4.Down = lTrue;
-            barButtonItem8.Down = lTrue;
+            barButDonEntry.Down = false;
+            barButConDon.Down = false;
+            barButtonItem2.Down = false;
+            barButtonItem3.Down = false;
+            barButtonItem4.Down = false;
+            barButtonItem8.Down = false;
           
             //Tab 4 : Reporting Module
-            barButPrintReceipt.Down = lTrue;
-            barButPrintYearlyReceipt.Down = lTrue;
-            barButGenerateMonthReceipt.Down = lTrue;
-            barButGenerateYearReceipt.Down = lTrue;
-            barButtonPrintMemList.Down = lTrue;
-            barButtonMonSum.Down = lTrue;
-            barButDailyDetail.Down = lTrue;
-            barButtonGenerateReceiptByBatch.Down = lTrue;
-            barButtonPrintReceiptByBatch.Down = lTrue;
-            EditSaveTemplate_MenuItem.Down = lTrue;
-            AmendReceipt_MenuItem.Down = lTrue;
+            barButPrintReceipt.Down = false;
+            barButPrintYearlyReceipt.Down = false;
+            barButGenerateMonthReceipt.Down = false;
+            barButGenerateYearReceipt.Down = false;
+            barButtonPrintMemList.Down = false;
+            barButtonMonSum.Down = false;
+            barButDailyDetail.Down = false;
+            barButtonGenerateReceiptByBatch.Down = false;
+            barButtonPrintReceiptByBatch.Down = false;
+            EditSaveTemplate_MenuItem.Down = false;
+            AmendReceipt_MenuItem.Down = false;
             
             //Tab5: More Reporting Module
-            AmountGreater_MenuItem.Down = lTrue;
-            CheckOutBatch_MenuItem.Down = lTrue;
-            DonorList_MenuItem.Down = lTrue;
-            OutstandingBooklet_MenuItem.Down = lTrue;
-            MonthlySummary_MenuItem.Down = lTrue;
-            BookSubmissionSummary_MenuItem.Down = lTrue;
-            BookSubmissionCount_MenuItem.Down = lTrue;
-            DailySum_MenuItem.Down = lTrue;
-            BatchListing_MenuItem.Down = lTrue;
-            BatchListingStatus_MenuItem.Down = lTrue;
-            BookletAging_MenuItem.Down = lTrue;
-            BookCollection_MenuItem.Down = lTrue;
-            DailyProductivity_MenuItem.Down = lTrue;
-            MonthlyBookletDonationAdhoc_MenuItem.Down = lTrue;
-            MonthlyBookletDonationRegular_MenuItem.Down = lTrue;
-            VolunteerFund_MenuItem.Down = lTrue;
-            Amend_Request_MenuItem.Down = lTrue;
-            ReprintReceipt.Down = lTrue;
-            Walkin_MenuItem.Down = lTrue;
-            Submit_Walkin_MenuItem.Down = lTrue;
-            BranchSetting_MenuItem.Down = lTrue;
-            Web_Notify_MenuItem.Down = lTrue;
-            ReportAmendReceipt.Down = lTrue;
-            JointAccount.Down = lTrue;
+            AmountGreater_MenuItem.Down = false;
+            CheckOutBatch_MenuItem.Down = false;
+            DonorList_MenuItem.Down = false;
+            OutstandingBooklet_MenuItem.Down = false;
+            MonthlySummary_MenuItem.Down = false;
+            BookSubmissionSummary_MenuItem.Down = false;
+            BookSubmissionCount_MenuItem.Down = false;
+            DailySum_MenuItem.Down = false;
+            BatchListing_MenuItem.Down = false;
+            BatchListingStatus_MenuItem.Down = false;
+            BookletAging_MenuItem.Down = false;
+            BookCollection_MenuItem.Down = false;
+            DailyProductivity_MenuItem.Down = false;
+            MonthlyBookletDonationAdhoc_MenuItem.Down = false;
+            MonthlyBookletDonationRegular_MenuItem.Down = false;
+            VolunteerFund_MenuItem.Down = false;
+            Amend_Request_MenuItem.Down = false;
+            ReprintReceipt.Down = false;
+            Walkin_MenuItem.Down = false;
+            Submit_Walkin_MenuItem.Down = false;
+            BranchSetting_MenuItem.Down = false;
+            Web_Notify_MenuItem.Down = false;
+            ReportAmendReceipt.Down = false;
+            JointAccount.Down = false;
 
             //Tab6: Data Transfer
-            MemberAccess_MenuItem.Down = lTrue;
-            MemberExcel_MenuItem.Down = lTrue;
-            MemberGroupAccess_MenuItem.Down = lTrue;
-            MemberGroupExcel_MenuItem.Down = lTrue;
+            MemberAccess_MenuItem.Down = false;
+            MemberExcel_MenuItem.Down = false;
+            MemberGroupAccess_MenuItem.Down = false;
+            MemberGroupExcel_MenuItem.Down = false;
 
         }
         #endregion
