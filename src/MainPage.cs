@@ -916,10 +916,7 @@ namespace SyteTro
             bool lTrue = false;
 
             SetFormValue_Property.Entity_FieldName EntityForm;
-            EntityForm = new SetFormValue_Property.Entity_FieldName();
-            // The object built just above is replaced by the one from Init_FieldName, so only the
-            // defaults from Init_FieldName are used. The field settings below are applied on top
-            // of those defaults.
+            // The field settings below are applied on top of the defaults from Init_FieldName.
             EntityForm = SetFormValue_Property.Init_FieldName();
 
             EntityForm.TableName = "FormTableID";
